@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Pages_Program_Udara), @"mvc.1.0.view", @"/Views/Pages/Program/Udara.cshtml")]
 
 namespace AspNetCoreGeneratedDocument
 {
