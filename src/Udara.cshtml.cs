@@ -60,7 +60,7 @@ namespace AspNetCoreGeneratedDocument
 #line 12 "C:\Users\Windows 10 HP\Documents\Soho\renmevio2\RENMEVIO\WebsiteRENMEVIO\Views\Pages\Program\Udara.cshtml"
                      // The breadcrumb item for the menu is written only when ViewBag.menu is
                      // non-null. This page always sets it above, so the item always appears here.
-                     if (ViewBag.menu != null || ViewBag.menu != null)
+                     if (ViewBag.menu != null)
                     {
 
 #line default
