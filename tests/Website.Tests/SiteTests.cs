@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Playwright;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 using static Microsoft.Playwright.Assertions;
@@ -50,7 +51,7 @@ namespace Website.Tests
         public async Task HomePageRendersItsSectionsInTheLayout()
         {
             var response = await site.Factory.CreateClient().GetAsync("/");
-            Assert.Equal(200, (int)response.StatusCode);
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             var html = await response.Content.ReadAsStringAsync();
             Assert.InRange(html.IndexOf("href=\"/css/landing-page.css\""), 0, html.IndexOf("</head>"));
             Assert.InRange(html.IndexOf("/lib/jquery/dist/jquery.min.js"), 0, html.IndexOf("function generate_ispu()"));
@@ -60,7 +61,7 @@ namespace Website.Tests
         public async Task UdaraPageHasTitleAndBreadcrumbWithoutSubmenu()
         {
             var response = await site.Factory.CreateClient().GetAsync("/Program/Udara");
-            Assert.Equal(200, (int)response.StatusCode);
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             var html = await response.Content.ReadAsStringAsync();
             Assert.Contains("<title>Udara</title>", html);
             Assert.Contains("<h1 data-title-border>Udara</h1>", html);
